@@ -854,6 +854,7 @@ namespace MSP430_DAC_TOOL
             if (checkBoxTA1_1.Checked == true)
             {
                 comboBoxTA1_1.Enabled = false;
+                TimerA1_Changed = true;
             }
             else
             {
@@ -867,6 +868,7 @@ namespace MSP430_DAC_TOOL
             if (checkBoxTA1_2.Checked == true)
             {
                 comboBoxTA1_2.Enabled = false;
+                TimerA1_Changed = true;
             }
             else
             {

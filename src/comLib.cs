@@ -257,7 +257,7 @@ namespace MSP430_DAC_TOOL
                         string[] subKeyNames = startKey.GetSubKeyNames();
 
                         // Does this key sport a "Device Parameters" subkey with a "PortName"? If so, we've found what we need.
-                        if (subKeyNames.Contains("Device Parameters") && startKeyPath != "SYSTEM\\CurrentControlSet\\Enum")
+                        if (subKeyNames.Contains("Device Parameters", StringComparer.OrdinalIgnoreCase) && startKeyPath != "SYSTEM\\CurrentControlSet\\Enum")
                         {
                             // Looks like this hive has it.
                             Object portName = Registry.GetValue(@"HKEY_LOCAL_MACHINE\" + startKeyPath + @"\Device Parameters", "PortName", null);

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -44,6 +46,7 @@ namespace MSP430_DAC_TOOL.Tests
                 Find<Button>(form, "buttonConnectToPort").PerformClick();
                 Assert.Equal("Connect to COM Port", Find<Button>(form, "buttonConnectToPort").Text);
                 int lines = BoardLines().Length;
+                // A second of the form's events: no poll may reach the board in it.
                 Until(() => false, 1);
                 Assert.Equal(lines, BoardLines().Length);
             });
@@ -135,14 +138,15 @@ namespace MSP430_DAC_TOOL.Tests
             {
                 Connect(form);
                 Ticks(1);
+                Func<IEnumerable<string>> timerA1Lines = () => BoardLines().Where(l => l.StartsWith("AT+PWM,2,") || l.StartsWith("AT+PWM,4,"));
                 Find<CheckBox>(form, "checkBoxTA1_1").Checked = true;
                 Ticks(1);
-                Assert.Equal(new[] { "AT+PWM,2,3E7,1F3,0" }, BoardLines().Where(l => l.StartsWith("AT+PWM,2,") || l.StartsWith("AT+PWM,4,")));
+                Assert.Equal(new[] { "AT+PWM,2,3E7,1F3,0" }, timerA1Lines());
 
                 // With both on, a change sends one line for each.
                 Find<CheckBox>(form, "checkBoxTA1_2").Checked = true;
                 Ticks(1);
-                Assert.Equal(new[] { "AT+PWM,2,3E7,1F3,0", "AT+PWM,2,3E7,1F3,0", "AT+PWM,4,3E7,1F3,0" }, BoardLines().Where(l => l.StartsWith("AT+PWM,2,") || l.StartsWith("AT+PWM,4,")));
+                Assert.Equal(new[] { "AT+PWM,2,3E7,1F3,0", "AT+PWM,2,3E7,1F3,0", "AT+PWM,4,3E7,1F3,0" }, timerA1Lines());
             });
         }
 

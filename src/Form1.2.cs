@@ -1006,13 +1006,12 @@ namespace MSP430_DAC_TOOL
                 try
                 {
                     // Each entry is read as hex and written back as hex, so "0A" becomes "A"; an
-                    // entry that does not parse is left out, but the count sent already includes
-                    // it.
+                    // entry that does not parse rejects the whole string.
                     CMD = CMD + "," + string.Format("{0:X}", Convert.ToInt32((string)i, 16));
                 }
                 catch
                 {
-
+                    valid = false;
                     MessageBox.Show("Please Enter a valid string");
                 }
             }

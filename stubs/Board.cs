@@ -24,9 +24,6 @@ namespace BoardStandIn
         private int[] external = new int[3];
         private int[,] pullType = new int[3, 8];
 
-        private Dictionary<int, string> pwmOutputs = new Dictionary<int, string>();
-        private string spiConfig = string.Empty;
-
         private Stream output = Console.OpenStandardOutput();
         private TextWriter log = Console.Error;
 
@@ -109,10 +106,9 @@ namespace BoardStandIn
                     latch[port] = fields[3] == "1" ? latch[port] | Hex(fields[2]) : latch[port] & ~Hex(fields[2]);
                     break;
                 case "AT+PWM":
-                    pwmOutputs[Hex(fields[1])] = string.Join(",", fields.Skip(2));
+                    // Takes the output's settings with no answer; the log keeps the line.
                     break;
                 case "AT+SPI_CONFIG":
-                    spiConfig = string.Join(",", fields.Skip(1));
                     Write("\n");
                     break;
                 case "AT+SPI_SEND":

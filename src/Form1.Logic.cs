@@ -209,9 +209,9 @@ namespace MSP430_DAC_TOOL
             string[] portNames = comLib.getportnames();
             // Comparing the whole list, in order, keeps the user's selection unless the set of
             // ports actually changed.
-            string[] comboBoxPortNames = listBoxComPorts.Items.Cast<string>().ToArray();
+            string[] listBoxPortNames = listBoxComPorts.Items.Cast<string>().ToArray();
 
-            if (!comboBoxPortNames.SequenceEqual(portNames))
+            if (!listBoxPortNames.SequenceEqual(portNames))
             {
                 listBoxComPorts.Items.Clear();
                 foreach (string i in portNames)
@@ -598,13 +598,13 @@ namespace MSP430_DAC_TOOL
             string cmbBxName = cmbBx.Name;
             string commandString = string.Empty;
             int port = Get_Port(cmbBxName);
-            int intName = Get_Pin(cmbBxName);
+            int pin = Get_Pin(cmbBxName);
 
             if (Connected == true)
             {
                 // A pull mode change is always sent as an input definition and only while
                 // connected; the command waits in UART_Commands until the next tick.
-                commandString = Get_Define_GPIO_String(false, port, DI_Pull_Mode[Get_GPIO_ID(port,intName)].SelectedIndex, intName);
+                commandString = Get_Define_GPIO_String(false, port, DI_Pull_Mode[Get_GPIO_ID(port,pin)].SelectedIndex, pin);
                 UART_Commands.Add(commandString);
             }
         }
@@ -634,7 +634,7 @@ namespace MSP430_DAC_TOOL
         }
         public int Get_Pin(string Input_String)
         {
-            int port = 0;
+            int pin = 0;
 
             string[] values = Input_String.Split('_');
 
@@ -642,13 +642,13 @@ namespace MSP430_DAC_TOOL
             {
                 // The digits after the underscore give the pin; if there are none, or they are not
                 // a number, the pin is 0.
-                port = Convert.ToInt32((string)values[1]);
+                pin = Convert.ToInt32((string)values[1]);
             }
             catch
             {
 
             }
-            return port;
+            return pin;
             
         }
 
@@ -720,24 +720,24 @@ namespace MSP430_DAC_TOOL
         {
             
             string commandString = string.Empty;
-            TabControl cmbBx = (TabControl)sender;
+            TabControl tabCtrl = (TabControl)sender;
 
-            string cmbBxName = cmbBx.Name;
+            string tabCtrlName = tabCtrl.Name;
 
             // Determine if the port is 1 or 2
-            int port = Get_Port(cmbBxName);
+            int port = Get_Port(tabCtrlName);
 
             // Determine the number of the pin
-            int pin = Get_Pin(cmbBxName);
+            int pin = Get_Pin(tabCtrlName);
 
             // Tab 0 makes the pin an input, tab 1 an output followed by its current checkbox
             // level; tab 2 is the analog view and queues nothing.
-            if (cmbBx.SelectedIndex == 0)
+            if (tabCtrl.SelectedIndex == 0)
             {
                 commandString = Get_Define_GPIO_String(false, port, DI_Pull_Mode[Get_GPIO_ID(port, pin)].SelectedIndex, pin);
                 UART_Commands.Add(commandString);
             }
-            else if (cmbBx.SelectedIndex == 1)
+            else if (tabCtrl.SelectedIndex == 1)
             {
                 commandString = Get_Define_GPIO_String(true, port, DI_Pull_Mode[Get_GPIO_ID(port, pin)].SelectedIndex, pin);
                 UART_Commands.Add(commandString);
@@ -753,10 +753,10 @@ namespace MSP430_DAC_TOOL
         {
             string commandString = string.Empty;
             CheckBox chkBx = (CheckBox)sender;
-            string cmbBxName = chkBx.Name;
+            string chkBxName = chkBx.Name;
 
-            int port = Get_Port(cmbBxName);
-            int pin = Get_Pin(cmbBxName);
+            int port = Get_Port(chkBxName);
+            int pin = Get_Pin(chkBxName);
             commandString = Get_Output_String(DO_CheckBoxs[Get_GPIO_ID(port, pin)].Checked, port, pin);
             UART_Commands.Add(commandString);
         }

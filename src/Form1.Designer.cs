@@ -388,7 +388,7 @@ namespace MSP430_DAC_TOOL
             this.buttonConnectToPort.TabIndex = 0;
             this.buttonConnectToPort.Text = "Connect to COM Port";
             this.buttonConnectToPort.UseVisualStyleBackColor = true;
-            this.buttonConnectToPort.Click += new System.EventHandler(this.buttonConnectToPort_Click_1);
+            this.buttonConnectToPort.Click += new System.EventHandler(this.buttonConnectToPort_Click);
             // 
             // listBoxComPorts
             // 
@@ -556,7 +556,7 @@ namespace MSP430_DAC_TOOL
             this.textBoxAI_Ratio1_0.Size = new System.Drawing.Size(73, 20);
             this.textBoxAI_Ratio1_0.TabIndex = 17;
             this.textBoxAI_Ratio1_0.Text = "R1/R2 Value";
-            this.textBoxAI_Ratio1_0.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this.textBoxAI_Ratio1_0.TextChanged += new System.EventHandler(this.textBoxAI_Ratio1_0_TextChanged);
             // 
             // labelAI1_0
             // 
@@ -2465,7 +2465,7 @@ namespace MSP430_DAC_TOOL
             this.textBoxTA0_1_Freq.Name = "textBoxTA0_1_Freq";
             this.textBoxTA0_1_Freq.Size = new System.Drawing.Size(86, 20);
             this.textBoxTA0_1_Freq.TabIndex = 35;
-            this.textBoxTA0_1_Freq.TextChanged += new System.EventHandler(this.textBox1_TextChanged_1);
+            this.textBoxTA0_1_Freq.TextChanged += new System.EventHandler(this.textBoxTA0_1_Freq_TextChanged);
             // 
             // buttonSetFreqTA0_1
             // 
@@ -2925,7 +2925,7 @@ namespace MSP430_DAC_TOOL
             // 
             // timerRecvClock
             // 
-            this.timerRecvClock.Tick += new System.EventHandler(this.timer1_Tick);
+            this.timerRecvClock.Tick += new System.EventHandler(this.timerRecvClock_Tick);
             // 
             // groupBox16
             // 

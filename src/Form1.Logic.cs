@@ -233,7 +233,7 @@ namespace MSP430_DAC_TOOL
 
         }
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void textBoxAI_Ratio1_0_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -400,7 +400,7 @@ namespace MSP430_DAC_TOOL
         }
 
         // Timer Tick
-        private void timer1_Tick(object sender, EventArgs e)
+        private void timerRecvClock_Tick(object sender, EventArgs e)
         {
 
             // The poll runs on each tick and reads the replies synchronously, so each tick blocks
@@ -498,7 +498,7 @@ namespace MSP430_DAC_TOOL
         }
 
         // Connect to Port button handling (call me paranoid).
-        private void buttonConnectToPort_Click_1(object sender, EventArgs e)
+        private void buttonConnectToPort_Click(object sender, EventArgs e)
         {
            
             // Convert COM port string to something usable as .net object argument name.
@@ -881,7 +881,7 @@ namespace MSP430_DAC_TOOL
             updateTrackTA1BarDatas();
         }
 
-        private void textBox1_TextChanged_1(object sender, EventArgs e)
+        private void textBoxTA0_1_Freq_TextChanged(object sender, EventArgs e)
         {
 
         }

@@ -522,7 +522,7 @@ namespace MSP430_DAC_TOOL
 
                         //Set displayed port values
                         currentPort.setPortName(comPort[1]);
-                        currentPort.setBaudRate(Convert.ToInt32((string)listBoxBaudRates.Text));
+                        currentPort.setBaudRate(Convert.ToInt32(listBoxBaudRates.Text));
                         currentPort.setDataBits(8);
 
                         if (currentPort.open() == false)
@@ -612,8 +612,6 @@ namespace MSP430_DAC_TOOL
         //Almost all output changes are handled when the tabs are changed. This is rude but whatever.
         private void tabControl1_0_TabIndexChanged(object sender, EventArgs e)
         {
-            int ctr = 0;
-            ctr++;
         }
 
         public int Get_Port(string Input_String )
@@ -642,7 +640,7 @@ namespace MSP430_DAC_TOOL
             {
                 // The digits after the underscore give the pin; if there are none, or they are not
                 // a number, the pin is 0.
-                pin = Convert.ToInt32((string)values[1]);
+                pin = Convert.ToInt32(values[1]);
             }
             catch
             {
@@ -996,7 +994,7 @@ namespace MSP430_DAC_TOOL
             }
             else
             {
-                CMD = CMD + "," + string.Format("{0:X}", (Int32)sendCount);
+                CMD = CMD + "," + string.Format("{0:X}", sendCount);
             }
             
 
@@ -1007,7 +1005,7 @@ namespace MSP430_DAC_TOOL
                 {
                     // Each entry is read as hex and written back as hex, so "0A" becomes "A"; an
                     // entry that does not parse rejects the whole string.
-                    CMD = CMD + "," + string.Format("{0:X}", Convert.ToInt32((string)i, 16));
+                    CMD = CMD + "," + string.Format("{0:X}", Convert.ToInt32(i, 16));
                 }
                 catch
                 {

@@ -53,7 +53,7 @@ namespace MSP430_DAC_TOOL
             {
                 comPort.Open();
             }
-            catch (Exception m) //Catch any execpt;
+            catch (Exception) //Catch any execpt;
             {
                 return false;
             }
@@ -120,12 +120,9 @@ namespace MSP430_DAC_TOOL
         /// <returns>String containing ASCII data from serial port.</returns>
         public string read()
         {
-            string retData = string.Empty;
             // Returns immediately with whatever is buffered, possibly an empty string; it throws
             // if the port is closed, as nothing here catches.
-            retData = comPort.ReadExisting();
-
-            return retData;
+            return comPort.ReadExisting();
         }
 
         /// <summary>
@@ -174,7 +171,7 @@ namespace MSP430_DAC_TOOL
             {
                 comPort.Close();
             }
-            catch (Exception m) //Catch any execpt;
+            catch (Exception) //Catch any execpt;
             {
                 
             }
@@ -206,8 +203,7 @@ namespace MSP430_DAC_TOOL
             foreach (KeyValuePair<string, string> pair in CurrentPorts.friendlyPorts)
                 friendlist.Add(pair.Value);
 
-            string[] utf = friendlist.ToArray();
-            return utf;
+            return friendlist.ToArray();
         }
 
         /// <summary>
@@ -292,7 +288,7 @@ namespace MSP430_DAC_TOOL
                         }
                     }
                 }
-                catch (Exception m) // Catch any exceptions
+                catch (Exception) // Catch any exceptions
                 {
 
                 }
